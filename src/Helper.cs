@@ -9,6 +9,14 @@ namespace SelveNo
     class Helper
     {
         /// <summary>
+        /// The level within a mode that GetStatusLowerBits returns; 0 is "waiting".
+        /// </summary>
+        public enum LowerStatusBits
+        {
+            DEVICE_OFF = 0
+        }
+
+        /// <summary>
         /// Only exactly "1" is true; null or anything else is false.
         /// </summary>
         public static bool getValueBool(string boolNumber)
@@ -27,7 +35,7 @@ namespace SelveNo
             }
         }
 
-        public static string toNumberString(string value, bool isDecimal)
+        public static string toNumberString(string value, bool isDecimal = false)
         {
             if (!isDecimal)
             {

@@ -50,8 +50,36 @@ namespace SelveNo
             if (!SerialPort.IsOpen) { SerialPort.Open(); }
             SerialPort.DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceived);
             SerialPort.ErrorReceived += new SerialErrorReceivedEventHandler(serialPort_ErrorReceived);
+            // Mono's SerialPort never raises DataReceived, so a background thread polls for it.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                new Thread(pollReceived) { IsBackground = true }.Start();
+            }
 
                      
+        }
+
+        /// <summary>
+        /// Hands the received data to serialPort_DataReceived until the port is closed or gone.
+        /// </summary>
+        private void pollReceived()
+        {
+            try
+            {
+                while (SerialPort.IsOpen)
+                {
+                    if (SerialPort.BytesToRead > 0)
+                    {
+                        try { serialPort_DataReceived(SerialPort, null); }
+                        catch (TimeoutException) { }
+                    }
+                    else
+                    {
+                        Thread.Sleep(5);
+                    }
+                }
+            }
+            catch (Exception) { }
         }
 
         private void serialPort_ErrorReceived(object sender, SerialErrorReceivedEventArgs e)

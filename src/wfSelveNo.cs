@@ -102,12 +102,17 @@ namespace SelveNo
         /// </summary>
         private static bool IsCalculating = false;   //set to true while BioRes calculation is going
         private bool isStarted;
+        private static List<IParameter> ParameterList = new List<IParameter>();
+        private static Logger Logger = Program.Logger;
+        private List<List<Preset>> presetCollection = new List<List<Preset>>();
+        private List<PresetParameter> presetParameters = new List<PresetParameter>();
+        public static bool isBioResToRecalculate;
+        private static string BioResEstimatedBefreUpdate;
 
         #endregion
 
         #region Controls
 
-        private IContainer components;
         private TextBox tbTimer1;
         private Label lblTimer1;
         private PictureBox pbLogo;
@@ -419,7 +424,7 @@ namespace SelveNo
             // Exit is requested.
             if (SerialHandler.SerialPort.PortName != "")
             {
-                Logger.Info("Connected to " + COMPort);
+                Logger.Info("Connected to " + SerialHandler.PortName);
             }
             else
             {

@@ -6,7 +6,6 @@ using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
 using USBClassLibrary;
-using Util;
 
 namespace SelveNo
 {
