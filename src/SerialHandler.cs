@@ -16,13 +16,14 @@ namespace SelveNo
         public string PortName { get { return portName; } }
 
         private string responses;
-        private string lastResponse;
+        // Written by the thread that reads the port and read by the caller's thread.
+        private volatile string lastResponse;
         private string responseKey;
         private string responseValue;
         private string cleanMessage;
 
-        private bool isDataReceived;
-        private bool isTest;
+        private volatile bool isDataReceived;
+        private volatile bool isTest;
         private bool testResult;
         public bool isTested = false;
         private static object SpinLock = new object();

@@ -1,0 +1,223 @@
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using SelveNo;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SelveNo.Tests
+{
+    /// <summary>
+    /// The generator stand-in (stubs/generator/generator.py) on a temporary port, listed in the
+    /// device table that SELVENO_USB_DEVICES names.
+    /// </summary>
+    public sealed class Generator : IDisposable
+    {
+        public readonly string Port;
+        private readonly Process process;
+
+        public Generator(string table, params string[] args)
+        {
+            Port = Path.Combine(Path.GetTempPath(), "selveno-test-" + Guid.NewGuid().ToString("N"));
+            var start = new ProcessStartInfo("python3", "\"" + Script() + "\" --port " + Port + " " + string.Join(" ", args))
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            };
+            start.EnvironmentVariables["SELVENO_USB_DEVICES"] = table;
+            process = Process.Start(start);
+            process.StandardOutput.ReadLine(); // "generator on PORT" once the line is in the table
+        }
+
+        /// <summary>Unplugs the stand-in: SIGTERM takes its link and its table line away.</summary>
+        public void Dispose()
+        {
+            if (process.HasExited)
+                return;
+            Process.Start("kill", "-TERM " + process.Id).WaitForExit();
+            process.WaitForExit(5000);
+        }
+
+        private static string Script()
+        {
+            for (var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
+            {
+                string path = Path.Combine(dir.FullName, "stubs", "generator", "generator.py");
+                if (File.Exists(path))
+                    return path;
+            }
+            throw new FileNotFoundException("stubs/generator/generator.py");
+        }
+    }
+
+    /// <summary>
+    /// A thread of its own for the forms (one for the run: Mono posts every BackgroundWorker
+    /// completion to the first such thread): runs the actions handed to it one after another, and
+    /// pumps window messages (timers, USB events, BackgroundWorker completions) only when asked.
+    /// </summary>
+    public sealed class UiThread
+    {
+        private readonly BlockingCollection<Action> actions = new BlockingCollection<Action>();
+
+        public UiThread()
+        {
+            var thread = new Thread(() =>
+            {
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                foreach (Action action in actions.GetConsumingEnumerable())
+                    action();
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
+        public T Run<T>(Func<T> func)
+        {
+            T result = default(T);
+            Exception error = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                actions.Add(() =>
+                {
+                    try { result = func(); }
+                    catch (Exception e) { error = e; }
+                    done.Set();
+                });
+                done.Wait();
+            }
+            if (error != null)
+                throw new TargetInvocationException(error);
+            return result;
+        }
+
+        public void Run(Action action)
+        {
+            Run(() => { action(); return 0; });
+        }
+
+        /// <summary>Pumps messages until the condition holds or the seconds run out.</summary>
+        public bool PumpUntil(Func<bool> condition, double seconds)
+        {
+            return Run(() =>
+            {
+                var watch = Stopwatch.StartNew();
+                while (!condition())
+                {
+                    if (watch.Elapsed.TotalSeconds > seconds)
+                        return false;
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
+                return true;
+            });
+        }
+    }
+
+    public static class Priv
+    {
+        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object target, string name)
+        {
+            Type type = target as Type ?? target.GetType();
+            object instance = target is Type ? null : target;
+            FieldInfo field = type.GetField(name, Any);
+            return (T)(field != null ? field.GetValue(instance) : type.GetProperty(name, Any).GetValue(instance));
+        }
+
+        public static void Set(object target, string name, object value)
+        {
+            Type type = target as Type ?? target.GetType();
+            type.GetField(name, Any).SetValue(target is Type ? null : target, value);
+        }
+
+        public static object Call(object target, string name, params object[] args)
+        {
+            Type type = target as Type ?? target.GetType();
+            foreach (MethodInfo method in type.GetMethods(Any))
+                if (method.Name == name && method.GetParameters().Length == args.Length)
+                    return method.Invoke(target is Type ? null : target, args);
+            throw new MissingMethodException(type.Name, name);
+        }
+
+        /// <summary>Raises a control's event the way a person's input does, through its On method.</summary>
+        public static void Raise(Control control, string onMethod, EventArgs e)
+        {
+            for (Type type = control.GetType(); type != null; type = type.BaseType)
+            {
+                MethodInfo method = type.GetMethod(onMethod, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { e.GetType() }, null);
+                if (method != null)
+                {
+                    method.Invoke(control, new object[] { e });
+                    return;
+                }
+            }
+            throw new MissingMethodException(control.GetType().Name, onMethod);
+        }
+    }
+
+    /// <summary>
+    /// One main window for the whole run, as the program has one: its parameter list is static.
+    /// Built on a SerialHandler to the run's own generator stand-in. It is never closed, and its
+    /// generator is never stopped while it lives: both end the process, as the program means to.
+    /// </summary>
+    public sealed class MainWindow
+    {
+        public static readonly string Table = Path.Combine(Path.GetTempPath(), "selveno-test-usb-" + Guid.NewGuid().ToString("N"));
+        private static MainWindow instance;
+
+        public readonly UiThread Ui = new UiThread();
+        public readonly Generator Generator;
+        public readonly SerialHandler Handler;
+        public readonly wfSelveNo Form;
+
+        private MainWindow()
+        {
+            Environment.SetEnvironmentVariable("SELVENO_USB_DEVICES", Table);
+            Program.Logger = Program.Logger ?? new Logger();
+            Program.publicLang = "ru";
+            Generator = new Generator(Table, "--tick", "0.2");
+            Handler = Ui.Run(() => new SerialHandler(Generator.Port));
+            Form = Ui.Run(() => new wfSelveNo(Handler));
+            // The splash tests switch the device table; an unplug seen here would restart the
+            // program, that is end the test run, so this window stops watching the table.
+            Ui.Run(() => Priv.Get<USBClassLibrary.USBClass>(Form, "USBPort").RegisterForDeviceChange(false, Form.Handle));
+        }
+
+        public static MainWindow Get()
+        {
+            return instance ?? (instance = new MainWindow());
+        }
+
+        public T Control<T>(string name) where T : Control
+        {
+            return Priv.Get<T>(Form, name);
+        }
+
+        /// <summary>The stand-in's register, as it answers a read.</summary>
+        public string Register(string key)
+        {
+            return Ui.Run(() => Handler.getValue(key));
+        }
+
+        public void Write(string key, string value)
+        {
+            Ui.Run(() => Handler.setValue(key, value));
+        }
+
+        public object Call(string method, params object[] args)
+        {
+            return Ui.Run(() => Priv.Call(Form, method, args));
+        }
+
+        public void Tick()
+        {
+            Call("timerRead_Tick", null, EventArgs.Empty);
+        }
+    }
+}
