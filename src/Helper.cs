@@ -29,7 +29,7 @@ namespace SelveNo
             if (!isOnTimer)
             {
                 // "hh" drops whole days, so 1500 minutes shows as "01:00".
-                return TimeSpan.FromSeconds(Convert.ToDouble(value)).ToString(@"hh\:mm");
+                return TimeSpan.FromMinutes(Convert.ToDouble(value)).ToString(@"hh\:mm");
             } else {
                 return TimeSpan.FromMinutes(Convert.ToDouble(value)).ToString(@"hh\:mm");
             }
