@@ -551,7 +551,7 @@ namespace SelveNo
             int.TryParse(control.Text, out timeIndex);
             if (pattern.Match(control.Text).Success)
             {
-                TimeSpan time = TimeSpan.Parse(control.Text);
+                TimeSpan time = control.Text == "24:00" ? TimeSpan.FromHours(24) : TimeSpan.Parse(control.Text);
                 if (!isOnTimer)
                 {
                     toWrite = Convert.ToInt32(time.TotalMinutes).ToString();

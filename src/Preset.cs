@@ -192,7 +192,7 @@ namespace SelveNo
             int.TryParse(text, out timeIndex);
             if (pattern.Match(text).Success)
             {
-                TimeSpan time = TimeSpan.Parse(text);
+                TimeSpan time = text == "24:00" ? TimeSpan.FromHours(24) : TimeSpan.Parse(text);
                 if (!isOnTimer)
                 {
                     toWrite = Convert.ToInt32(time.TotalMinutes).ToString();

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -63,10 +65,11 @@ namespace SelveNo.Tests
     public sealed class UiThread
     {
         private readonly BlockingCollection<Action> actions = new BlockingCollection<Action>();
+        private readonly Thread thread;
 
         public UiThread()
         {
-            var thread = new Thread(() =>
+            thread = new Thread(() =>
             {
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 foreach (Action action in actions.GetConsumingEnumerable())
@@ -78,6 +81,8 @@ namespace SelveNo.Tests
 
         public T Run<T>(Func<T> func)
         {
+            if (Thread.CurrentThread == thread)
+                return func();
             T result = default(T);
             Exception error = null;
             using (var done = new ManualResetEventSlim())
@@ -183,7 +188,7 @@ namespace SelveNo.Tests
             Program.publicLang = "ru";
             Generator = new Generator(Table, "--tick", "0.2");
             Handler = Ui.Run(() => new SerialHandler(Generator.Port));
-            Form = Ui.Run(() => new wfSelveNo(Handler));
+            Form = Ui.Run(() => { var form = new wfSelveNo(Handler); form.Show(); return form; });
             // The splash tests switch the device table; an unplug seen here would restart the
             // program, that is end the test run, so this window stops watching the table.
             Ui.Run(() => Priv.Get<USBClassLibrary.USBClass>(Form, "USBPort").RegisterForDeviceChange(false, Form.Handle));
@@ -218,6 +223,45 @@ namespace SelveNo.Tests
         public void Tick()
         {
             Call("timerRead_Tick", null, EventArgs.Empty);
+        }
+
+        /// <summary>Types into a text box as a person does: enter, text, leave with validation.</summary>
+        public void Type(string textBox, string text)
+        {
+            Ui.Run(() =>
+            {
+                var box = Control<TextBox>(textBox);
+                Priv.Raise(box, "OnEnter", EventArgs.Empty);
+                box.Text = text;
+                Priv.Raise(box, "OnValidating", new System.ComponentModel.CancelEventArgs());
+                Priv.Raise(box, "OnValidated", EventArgs.Empty);
+            });
+        }
+
+        /// <summary>
+        /// Runs the action on the window's thread, answering each message box it shows with the
+        /// given button; returns the boxes' texts.
+        /// </summary>
+        public List<string> Answering(Action action, DialogResult answer = DialogResult.OK)
+        {
+            var texts = new List<string>();
+            Ui.Run(() =>
+            {
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                        if (form.GetType().Name == "MessageBoxForm" && form.DialogResult == DialogResult.None)
+                        {
+                            texts.Add(Priv.Get<string>(form, "msgbox_text"));
+                            form.DialogResult = answer;
+                        }
+                };
+                timer.Start();
+                try { action(); }
+                finally { timer.Dispose(); }
+            });
+            return texts;
         }
     }
 }
