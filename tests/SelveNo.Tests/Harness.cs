@@ -264,4 +264,55 @@ namespace SelveNo.Tests
             return texts;
         }
     }
+
+    /// <summary>
+    /// A second main window on a stand-in of its own (another mode or firmware). The program has
+    /// one window a process and keeps its parameters in a static list, so this window gets a list
+    /// of its own while it is used; disposing it puts the run's window back in charge. Like the
+    /// run's window it is never closed, and it stops polling and watching the device table.
+    /// </summary>
+    public sealed class OtherWindow : IDisposable
+    {
+        private readonly MainWindow main = MainWindow.Get();
+        private readonly object mainParameters;
+        private readonly string firmware = Program.CurrentFirmwareVersion;
+        private readonly int intFirmware = wfSelveNo.IntCurrentFirmwareVersion;
+        public readonly Generator Generator;
+        public readonly SerialHandler Handler;
+        public readonly wfSelveNo Form;
+
+        public OtherWindow(params string[] generatorArgs)
+        {
+            Generator = new Generator(MainWindow.Table, generatorArgs);
+            mainParameters = Priv.Get<object>(typeof(wfSelveNo), "ParameterList");
+            Priv.Set(typeof(wfSelveNo), "ParameterList", Activator.CreateInstance(mainParameters.GetType()));
+            Handler = main.Ui.Run(() => new SerialHandler(Generator.Port));
+            Form = main.Ui.Run(() => new wfSelveNo(Handler));
+            main.Ui.Run(() =>
+            {
+                Priv.Get<USBClassLibrary.USBClass>(Form, "USBPort").RegisterForDeviceChange(false, Form.Handle);
+                Priv.Get<System.Windows.Forms.Timer>(Form, "timerRead").Enabled = false;
+            });
+        }
+
+        public object Call(string method, params object[] args)
+        {
+            return main.Ui.Run(() => Priv.Call(Form, method, args));
+        }
+
+        public string Text(string control)
+        {
+            return main.Ui.Run(() => Priv.Get<Control>(Form, control).Text);
+        }
+
+        public void Dispose()
+        {
+            Priv.Set(typeof(wfSelveNo), "ParameterList", mainParameters);
+            Program.CurrentFirmwareVersion = firmware;
+            wfSelveNo.IntCurrentFirmwareVersion = intFirmware;
+            Handler.SerialPort.Close();
+            Generator.Dispose();
+            main.Tick();
+        }
+    }
 }
