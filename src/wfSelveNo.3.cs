@@ -246,6 +246,9 @@ namespace SelveNo
                 dgvr.Cells[9].Value = strings.edit;
                 dgvr.Cells[10].Value = strings.remove;
             }
+            // The ticks were set after the first row's check box had entered edit mode; the edit
+            // holds nothing yet, so it is dropped and the ticks are read from the rows.
+            dgvPresetList.CancelEdit();
             // Saving is only offered for two or more presets, since a single preset is covered by
             // its own file and QR code.
             btnSaveCollection.Enabled = dgvPresetList.Rows.Count > 1;
@@ -844,7 +847,7 @@ namespace SelveNo
                 dgvPresetList.Rows.Clear();
                 RunningCollection = null;
                 ChosenPresets = null;
-                presetCollection = null;
+                presetCollection = new List<List<Preset>>();
                 btnAddPresetToList.Enabled = false;
                 pbQrCode.Image = null;
                 lblPresetQRDescription.Text = strings.chosePresetForQR1 + "\r\n " + strings.chosePresetForQR2;

@@ -186,7 +186,7 @@ namespace SelveNo.Tests
             Environment.SetEnvironmentVariable("SELVENO_USB_DEVICES", Table);
             Program.Logger = Program.Logger ?? new Logger();
             Program.publicLang = "ru";
-            Generator = new Generator(Table, "--tick", "0.2");
+            Generator = new Generator(Table, "--tick", "0.05");
             Handler = Ui.Run(() => new SerialHandler(Generator.Port));
             Form = Ui.Run(() => { var form = new wfSelveNo(Handler); form.Show(); return form; });
             // The splash tests switch the device table; an unplug seen here would restart the
