@@ -101,7 +101,7 @@ namespace SelveNo.Tests
             Assert.NotEmpty(main.Answering(() => main.Type("tbPresetOutRMS", "x")));
             main.Type("tbPresetTimer", "1:30");
             main.Call("btnChangePresetInTheList_Click", null, EventArgs.Empty);
-            Assert.Equal(1, Collection().Count);
+            Assert.Single(Collection());
             Assert.Equal("90", Collection()[0].Find(p => p.N == "21").V);
             Assert.Equal("01:30", main.Ui.Run(() => Grid().Rows[0].Cells[6].Value));
         }
