@@ -40,7 +40,7 @@ class Generator:
         self.regs[key] = value
         if key in LIVE:
             self.write(LIVE[key], value)
-        if self.mode == "bio" and key.startswith("60") and "6000" <= key <= "6009":
+        if self.mode == "bio" and "6000" <= key <= "6009":
             self.counting = BIO_COUNT_SECONDS
 
     def request(self, payload):

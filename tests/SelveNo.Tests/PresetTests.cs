@@ -37,11 +37,11 @@ namespace SelveNo.Tests
         }
 
         /// <summary>A preset or scenario file as the save paths write it: joined, Base64, reversed.</summary>
-        private string File(params List<Preset>[] presets)
+        private string PresetFile(params List<Preset>[] presets)
         {
             string text = string.Join("!", presets.Select(p => (string)main.Call("stringifyPreset", p)));
             string file = Path.GetTempFileName();
-            System.IO.File.WriteAllText(file, Helper.Reverse(Helper.Base64Encode(text)));
+            File.WriteAllText(file, Helper.Reverse(Helper.Base64Encode(text)));
             return file;
         }
 
@@ -58,7 +58,7 @@ namespace SelveNo.Tests
         public void PresetFile_OpensAsOneRowWithItsValuesAndItsQrCode()
         {
             List<Preset> preset = CurrentPreset("7");
-            Open(File(preset), true);
+            Open(PresetFile(preset), true);
 
             Assert.Equal(1, main.Ui.Run(() => Grid().Rows.Count));
             Assert.Equal("00:07", main.Ui.Run(() => Grid().Rows[0].Cells[6].Value));
@@ -73,11 +73,11 @@ namespace SelveNo.Tests
         [Fact]
         public void Scenario_OpensAsItsRowsAndAnotherFileIsAdded()
         {
-            Open(File(CurrentPreset("1"), CurrentPreset("2")), true);
+            Open(PresetFile(CurrentPreset("1"), CurrentPreset("2")), true);
             Assert.Equal(2, main.Ui.Run(() => Grid().Rows.Count));
             Assert.True(main.Ui.Run(() => main.Control<Button>("btnSaveCollection").Enabled));
 
-            Open(File(CurrentPreset("3")), false);
+            Open(PresetFile(CurrentPreset("3")), false);
             Assert.Equal(new[] { "00:01", "00:02", "00:03" }, main.Ui.Run(() => Grid().Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[6].Value).ToArray()));
             Assert.Equal(3, Collection().Count);
 
@@ -109,7 +109,7 @@ namespace SelveNo.Tests
         [Fact]
         public void PresetList_MovesAndRemovalsKeepGridAndCollectionInStep()
         {
-            Open(File(CurrentPreset("1"), CurrentPreset("2"), CurrentPreset("3")), true);
+            Open(PresetFile(CurrentPreset("1"), CurrentPreset("2"), CurrentPreset("3")), true);
             main.Ui.Run(() => { Grid().ClearSelection(); Grid().Rows[0].Selected = true; });
             main.Call("moveRowDown");
             main.Ui.Run(() => { Grid().ClearSelection(); Grid().Rows[2].Selected = true; });
@@ -129,7 +129,7 @@ namespace SelveNo.Tests
         [Fact]
         public void Run_StartsEachTickedPresetInTurnAndUnlocksAfterwards()
         {
-            Open(File(CurrentPreset("1"), CurrentPreset("2"), CurrentPreset("1")), true);
+            Open(PresetFile(CurrentPreset("1"), CurrentPreset("2"), CurrentPreset("1")), true);
             main.Ui.Run(() => Grid().Rows[1].Cells[0].Value = false);
             var starts = new List<string>();
             string status = null;
