@@ -35,7 +35,7 @@ namespace SelveNo
             }
         }
 
-        public static string toNumberString(string value, bool isDecimal = false)
+        public static string toNumberString(string value, bool isDecimal = true)
         {
             if (!isDecimal)
             {

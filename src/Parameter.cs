@@ -387,8 +387,8 @@ namespace SelveNo
                     {
                         string toWrite = this.getCurrentWritableValue();
                         double lessCurrent = double.Parse(toWrite, CultureInfo.InvariantCulture);
-                        // Out-of-range or unparsable entries are undone and reported; nothing is
-                        // sent.
+                        // Out-of-range or unparsable entries get the text back that the field had
+                        // when entered, and are reported; nothing is sent.
                         if (lessCurrent >= this.min && lessCurrent <= this.max)
                         {
                             if (control.Text != this.initialValue)
@@ -400,15 +400,13 @@ namespace SelveNo
                         }
                         else
                         {
-                            TextBox tb = (TextBox)control;
-                            tb.Undo();
+                            control.Text = initialValue;
                             MessageBox.Show(strings.wrongValue);
                         }
                     }
                     catch
                     {
-                        TextBox tb = (TextBox)control;
-                        tb.Undo();
+                        control.Text = initialValue;
                         MessageBox.Show(strings.wrongValue);
                     }
                 }             
@@ -524,16 +522,6 @@ namespace SelveNo
         public ParameterTbTime(SerialHandler SerialHandler, string Number, string version, Control cntrl, bool IsOnTimer = false, Control Lbl = null) : base(SerialHandler, Number, version, cntrl)
         {
             isOnTimer = IsOnTimer;
-            // The base constructor already subscribed these events on the same text box, so
-            // handlers run twice.
-            if (control is TextBox)
-            {
-                control.Validating += new System.ComponentModel.CancelEventHandler(control_Validating);
-                control.TextChanged += new System.EventHandler(this.replaceCommaWithDot);
-                control.Enter += new System.EventHandler(this.control_Enter);
-                control.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.control_KeyDown);
-                control.Leave += new System.EventHandler(this.control_Leave);
-            }
             lbl = Lbl;
         }
 
@@ -610,8 +598,7 @@ namespace SelveNo
                 {
                     if (fail)
                     {
-                        TextBox tb = (TextBox)control;
-                        tb.Undo();
+                        control.Text = initialValue;
                         MessageBox.Show(strings.wrongValue);
                     }
                 }

@@ -121,8 +121,8 @@ namespace SelveNo
             {
                 string toWrite = this.getCurrentWritableValue(((TextBox)sender).Text);
                 double lessCurrent = double.Parse(toWrite, CultureInfo.InvariantCulture);
-                // A valid entry updates the stored preset value; invalid ones are undone and
-                // reported.
+                // A valid entry updates the stored preset value; invalid ones show the stored
+                // value again and are reported.
                 if (lessCurrent >= this.min && lessCurrent <= this.max)
                 {
                     this.value = toWrite;
@@ -130,15 +130,13 @@ namespace SelveNo
                 }
                 else
                 {
-                    TextBox tb = (TextBox)sender;
-                    tb.Undo();
+                    ((TextBox)sender).Text = value;
                     MessageBox.Show(strings.wrongValue);
                 }
             }
             catch
             {
-                TextBox tb = (TextBox)sender;
-                tb.Undo();
+                ((TextBox)sender).Text = value;
                 MessageBox.Show(strings.wrongValue);
             }
         }
@@ -173,14 +171,6 @@ namespace SelveNo
         public PresetParameterTbTime(string Number, string Value, Control cntrl, bool IsOnTimer = false) : base(Number, Value, cntrl)
         {
             isOnTimer = IsOnTimer;
-            if (cntrl is TextBox)
-            {
-                // The base constructor subscribed these events already, so each handler runs
-                // twice.
-                cntrl.Validating += new System.ComponentModel.CancelEventHandler(control_Validating);
-                cntrl.TextChanged += new System.EventHandler(this.replaceCommaWithDot);
-                cntrl.Leave += new System.EventHandler(this.control_Leave);
-            }
             ((TextBox)cntrl).Text = Helper.toTimeString(Value, isOnTimer);
         }
 
@@ -249,8 +239,7 @@ namespace SelveNo
             {
                 if (fail)
                 {
-                    TextBox tb = (TextBox)sender;
-                    tb.Undo();
+                    ((TextBox)sender).Text = getDisplayedValue();
                     MessageBox.Show(strings.wrongValue);
                 }
             }

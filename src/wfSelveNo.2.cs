@@ -658,11 +658,12 @@ namespace SelveNo
             catch (Exception exc) { Logger.Error("Could not close serial port: " + exc); }
             finally
             {
-                Application.Exit();
                 // Environment.Exit runs in finally so the process ends even if closing the port
-                // threw; Application.Exit alone would leave non-UI threads able to keep the
-                // process alive.
-                Environment.Exit(0);
+                // threw, and leaves no non-UI thread able to keep the process alive. Callers of
+                // Application.Exit end the process themselves once it returns: under Mono an
+                // Environment.Exit inside Application.Exit never returns.
+                if (e.CloseReason != CloseReason.ApplicationExitCall)
+                    Environment.Exit(0);
             }
 
         }

@@ -657,7 +657,7 @@ namespace SelveNo
                             presetParameters.Add(new PresetParameterTb(preset.N, preset.V, presetControl[preset.N], ((ParameterTb)p).min, ((ParameterTb)p).max, ((ParameterTb)p).isDecimal));
                             break;
                         case 3:
-                            presetParameters.Add(new PresetParameterTbTime(preset.N, preset.V, presetControl[preset.N], true));
+                            presetParameters.Add(new PresetParameterTbTime(preset.N, preset.V, presetControl[preset.N], ((ParameterTbTime)p).isOnTimer));
                             break;
                     }
                 }

@@ -52,7 +52,7 @@ namespace SelveNo
         /// These are register numbers as strings, compared by exact text, so the leading zeros in
         /// entries such as "02" and "07" must be kept.
         /// </summary>
-        private string[] SetTab = new string[] { "35", "38", "45", "80", "26", "78", "10", "29", "33", "15", "16", "17", "21", "22", "23", "46", "47", "25", "19", "30", "27", "28", "31", "32", "34", "37", "76", "55", "56", "85", "86", "87", "88", "89", "61" };
+        private string[] SetTab = new string[] { "35", "38", "45", "80", "26", "78", "10", "29", "33", "15", "16", "17", "21", "22", "23", "36", "46", "47", "25", "19", "30", "27", "28", "31", "32", "34", "37", "76", "55", "56", "85", "86", "87", "88", "89", "61" };
         /// <summary>
         /// BioRes registers use four-digit numbers. "6007" and "6010" also appear in
         /// frequentUpdate.

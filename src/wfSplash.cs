@@ -99,6 +99,7 @@ namespace SelveNo
             {
                 lblSplashInfo.Text = strings.generatorNotFound;
                 pbLoader.Image = Properties.Resources.warning;
+                btnOK.Visible = false;
                 btnRepeat.Visible = true;
                 btnQuit.Visible = true;
             }
@@ -130,13 +131,11 @@ namespace SelveNo
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            // The handler is created once, on the first successful detection. Later retries reuse
-            // it with the port it was first given, even if the device comes back on another port.
-            if (SerialHandler == null)
-            {
-                string port = (string)e.Argument;
-                SerialHandler = new SerialHandler(port);
-            }
+            // Each detection opens the port it found; the handler of an earlier one is closed.
+            if (SerialHandler != null)
+                SerialHandler.SerialPort.Close();
+            string port = (string)e.Argument;
+            SerialHandler = new SerialHandler(port);
             bool result = SerialHandler.testConnection();
             e.Result = result;
         }
@@ -335,6 +334,7 @@ namespace SelveNo
                 SchoolKey = HomeKey.CreateSubKey("SelveNo");
             }
             SchoolKey.SetValue(key, lang);
+            SchoolKey.Close();
         }
 
         protected override void Dispose(bool disposing)

@@ -187,6 +187,9 @@ namespace SelveNo.Tests
             Program.Logger = Program.Logger ?? new Logger();
             Program.publicLang = "ru";
             Generator = new Generator(Table, "--tick", "0.05");
+            // The run ends by unloading the tests' domain; the window's thread pumps no more
+            // messages then, so no poll sees its generator go.
+            AppDomain.CurrentDomain.DomainUnload += (sender, e) => Generator.Dispose();
             Handler = Ui.Run(() => new SerialHandler(Generator.Port));
             Form = Ui.Run(() => { var form = new wfSelveNo(Handler); form.Show(); return form; });
             // The splash tests switch the device table; an unplug seen here would restart the

@@ -92,13 +92,14 @@ namespace SelveNo.Tests
         {
             main.Call("btnCreatePreset_Click", null, EventArgs.Empty);
             Assert.Equal("00:10", main.Ui.Run(() => main.Control<TextBox>("tbPresetTimer").Text));
-            main.Type("tbPresetTimer", "0:05");
+            main.Type("tbPresetTimer", "5");
             main.Call("btnAddPresetToTheList_Click", null, EventArgs.Empty);
             Assert.Equal("5", Collection()[0].Find(p => p.N == "21").V);
 
             main.Call("CreateEditPreset", (int?)0);
             Assert.Equal("00:05", main.Ui.Run(() => main.Control<TextBox>("tbPresetTimer").Text));
             Assert.NotEmpty(main.Answering(() => main.Type("tbPresetOutRMS", "x")));
+            Assert.Equal(Collection()[0].Find(p => p.N == "15").V, main.Ui.Run(() => main.Control<TextBox>("tbPresetOutRMS").Text));
             main.Type("tbPresetTimer", "1:30");
             main.Call("btnChangePresetInTheList_Click", null, EventArgs.Empty);
             Assert.Single(Collection());

@@ -35,9 +35,9 @@ namespace SelveNo.Tests
         {
             foreach (var typed in new[] { new[] { "tbPhase", "999" }, new[] { "tbAMDepth", "abc" }, new[] { "tbTimer2", "25:00" } })
             {
-                List<string> boxes = main.Answering(() => main.Type(typed[0], typed[1]));
-                Assert.NotEmpty(boxes);
-                Assert.All(boxes, text => Assert.Equal(strings.wrongValue, text));
+                string before = On(typed[0], c => c.Text);
+                Assert.Equal(new List<string> { strings.wrongValue }, main.Answering(() => main.Type(typed[0], typed[1])));
+                Assert.Equal(before, On(typed[0], c => c.Text));
             }
             Assert.Equal("0", main.Register("19"));
             Assert.Equal("50", main.Register("27"));
@@ -55,6 +55,9 @@ namespace SelveNo.Tests
             main.Type("tbTimer2", "20");
             Assert.Equal("20", main.Register("22"));
             main.Type("tbOnInterval", "1:00");
+            main.Type("tbTimer3", "24:00");
+            Assert.Equal("1440", main.Register("23"));
+            main.Type("tbTimer3", "30");
         }
 
         [Fact]
@@ -83,9 +86,11 @@ namespace SelveNo.Tests
         public void FactorySettings_BringTheDefaultsBack()
         {
             main.Write("16", "650");
+            main.Type("tbTimer4", "2:05");
             main.Call("btnSetDefault_Click", null, EventArgs.Empty);
             Assert.Equal("500", main.Register("16"));
             Assert.Equal("500", On("tbOutRMSMid", c => c.Text));
+            Assert.Equal("00:40", On("tbTimer4", c => c.Text));
         }
 
         [Fact]

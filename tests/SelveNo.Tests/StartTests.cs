@@ -65,16 +65,20 @@ namespace SelveNo.Tests
         }
 
         [Fact]
-        public void Splash_PicksUpAGeneratorPluggedInWhileItIsOpen()
+        public void Splash_PicksUpAGeneratorPluggedInWhileItIsOpenAndAgainAfterAnUnplug()
         {
             string table = Path.GetTempFileName();
             WithSplash(table, (ui, splash) =>
             {
                 Assert.False(Shown(ui, splash, "btnOK"));
-                using (var generator = new Generator(table))
+                for (int plug = 0; plug < 2; plug++)
                 {
-                    Assert.True(ui.PumpUntil(() => Priv.Get<Button>(splash, "btnOK").Visible, 5));
-                    Assert.Equal(generator.Port, splash.SerialHandler.PortName);
+                    using (var generator = new Generator(table))
+                    {
+                        Assert.True(ui.PumpUntil(() => Priv.Get<Button>(splash, "btnOK").Visible, 5));
+                        Assert.Equal(generator.Port, splash.SerialHandler.PortName);
+                    }
+                    Assert.True(ui.PumpUntil(() => !Priv.Get<Button>(splash, "btnOK").Visible, 5));
                 }
             });
         }
