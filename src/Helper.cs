@@ -26,13 +26,9 @@ namespace SelveNo
 
         public static string toTimeString(string value, bool isOnTimer)
         {
-            if (!isOnTimer)
-            {
-                // "hh" drops whole days, so 1500 minutes shows as "01:00".
-                return TimeSpan.FromMinutes(Convert.ToDouble(value)).ToString(@"hh\:mm");
-            } else {
-                return TimeSpan.FromMinutes(Convert.ToDouble(value)).ToString(@"hh\:mm");
-            }
+            // Both kinds of time are minutes. "hh" drops whole days, so 1500 minutes shows as
+            // "01:00".
+            return TimeSpan.FromMinutes(Convert.ToDouble(value)).ToString(@"hh\:mm");
         }
 
         public static string toNumberString(string value, bool isDecimal = true)

@@ -539,18 +539,9 @@ namespace SelveNo
             int.TryParse(control.Text, out timeIndex);
             if (pattern.Match(control.Text).Success)
             {
+                // TimeSpan.Parse refuses "24:00", which is written as 1440 minutes.
                 TimeSpan time = control.Text == "24:00" ? TimeSpan.FromHours(24) : TimeSpan.Parse(control.Text);
-                if (!isOnTimer)
-                {
-                    toWrite = Convert.ToInt32(time.TotalMinutes).ToString();
-                }
-                else
-                {
-                    toWrite = Convert.ToInt32(time.TotalMinutes).ToString();
-                    // With the on-timer flag, "24:00" is written as 1440 minutes.
-                    if (control.Text == "24:00")
-                        toWrite = "1440";
-                }
+                toWrite = Convert.ToInt32(time.TotalMinutes).ToString();
             }
             else
             {

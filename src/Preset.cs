@@ -182,18 +182,9 @@ namespace SelveNo
             int.TryParse(text, out timeIndex);
             if (pattern.Match(text).Success)
             {
+                // TimeSpan.Parse refuses "24:00", which is stored as 1440 minutes.
                 TimeSpan time = text == "24:00" ? TimeSpan.FromHours(24) : TimeSpan.Parse(text);
-                if (!isOnTimer)
-                {
-                    toWrite = Convert.ToInt32(time.TotalMinutes).ToString();
-                }
-                else
-                {
-                    toWrite = Convert.ToInt32(time.TotalMinutes).ToString();
-                    // "24:00" is stored as 1440 minutes when the on-timer flag is set.
-                    if (text == "24:00")
-                        toWrite = "1440";
-                }
+                toWrite = Convert.ToInt32(time.TotalMinutes).ToString();
             }
             else
             {
