@@ -14,7 +14,7 @@ namespace SelveNo.Tests
         public void BioResPanel_ReadsAndWritesItsRegisters()
         {
             main.Call("btnBioRes_Click", null, EventArgs.Empty);
-            Assert.Equal("200", main.Ui.Run(() => main.Control<System.Windows.Forms.TextBox>("tbBioResFreqStop").Text));
+            Assert.Equal("200", main.Text("tbBioResFreqStop"));
             main.Type("tbBioResFreqStart", "150");
             Assert.Equal("150", main.Register("6000"));
             main.Type("tbBioResFreqStart", "100");
@@ -26,7 +26,7 @@ namespace SelveNo.Tests
             main.Write("6001", "300");
             main.Call("btnBioResSetToDefault_Click", null, EventArgs.Empty);
             Assert.Equal("200", main.Register("6001"));
-            Assert.Equal("200", main.Ui.Run(() => main.Control<System.Windows.Forms.TextBox>("tbBioResFreqStop").Text));
+            Assert.Equal("200", main.Text("tbBioResFreqStop"));
         }
 
         [Fact]

@@ -207,6 +207,11 @@ namespace SelveNo.Tests
             return Priv.Get<T>(Form, name);
         }
 
+        public string Text(string control)
+        {
+            return Ui.Run(() => Control<Control>(control).Text);
+        }
+
         /// <summary>The stand-in's register, as it answers a read.</summary>
         public string Register(string key)
         {

@@ -9,19 +9,14 @@ namespace SelveNo.Tests
     {
         private readonly MainWindow main = MainWindow.Get();
 
-        private string Text(string control)
-        {
-            return main.Ui.Run(() => main.Control<Control>(control).Text);
-        }
-
         [Fact]
         public void Start_ReadsTheFirmwareAndEveryParameterOnce()
         {
             Assert.Equal(12, wfSelveNo.IntCurrentFirmwareVersion);
-            Assert.EndsWith("12", Text("lblFirmware"));
-            Assert.Equal(main.Generator.Port, Text("lblStatusComPort"));
-            Assert.Equal("85", Text("lblStatusCoilQuality"));
-            Assert.Equal("500", Text("tbOutRMSMid"));
+            Assert.EndsWith("12", main.Text("lblFirmware"));
+            Assert.Equal(main.Generator.Port, main.Text("lblStatusComPort"));
+            Assert.Equal("85", main.Text("lblStatusCoilQuality"));
+            Assert.Equal("500", main.Text("tbOutRMSMid"));
         }
 
         [Fact]
@@ -31,7 +26,7 @@ namespace SelveNo.Tests
             main.Call("btnStart_Click", null, EventArgs.Empty);
             Assert.Equal("5", main.Register("03"));
             main.Tick();
-            Assert.Equal(strings.generation, Text("lblStatus"));
+            Assert.Equal(strings.generation, main.Text("lblStatus"));
             main.Call("btnStart_Click", null, EventArgs.Empty);
             Assert.Equal("0", main.Register("03"));
         }
@@ -43,7 +38,7 @@ namespace SelveNo.Tests
             main.Tick();
             main.Call("btnPause_Click", null, EventArgs.Empty);
             Assert.Equal("4", main.Register("03"));
-            Assert.Equal(">>", Text("btnPause"));
+            Assert.Equal(">>", main.Text("btnPause"));
             main.Call("btnPause_Click", null, EventArgs.Empty);
             Assert.Equal("5", main.Register("03"));
             main.Write("05", "");
@@ -55,7 +50,7 @@ namespace SelveNo.Tests
         {
             main.Write("39", "20.5");
             main.Tick();
-            Assert.Equal("20.5", Text("lblStatusVolt"));
+            Assert.Equal("20.5", main.Text("lblStatusVolt"));
             main.Write("39", "12.5");
         }
 
@@ -69,7 +64,7 @@ namespace SelveNo.Tests
                 Priv.Raise(slider, "OnScroll", EventArgs.Empty);
             });
             Assert.Equal("250", main.Register("14"));
-            Assert.Equal("250 " + strings.mA, Text("lblPowerCurrent"));
+            Assert.Equal("250 " + strings.mA, main.Text("lblPowerCurrent"));
             main.Tick();
             int maximum = main.Ui.Run(() =>
             {

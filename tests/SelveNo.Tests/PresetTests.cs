@@ -91,15 +91,15 @@ namespace SelveNo.Tests
         public void Editor_CreatesAPresetFromTheSettingsAndAppliesAnEditToItsRow()
         {
             main.Call("btnCreatePreset_Click", null, EventArgs.Empty);
-            Assert.Equal("00:10", main.Ui.Run(() => main.Control<TextBox>("tbPresetTimer").Text));
+            Assert.Equal("00:10", main.Text("tbPresetTimer"));
             main.Type("tbPresetTimer", "5");
             main.Call("btnAddPresetToTheList_Click", null, EventArgs.Empty);
             Assert.Equal("5", Collection()[0].Find(p => p.N == "21").V);
 
             main.Call("CreateEditPreset", (int?)0);
-            Assert.Equal("00:05", main.Ui.Run(() => main.Control<TextBox>("tbPresetTimer").Text));
+            Assert.Equal("00:05", main.Text("tbPresetTimer"));
             Assert.NotEmpty(main.Answering(() => main.Type("tbPresetOutRMS", "x")));
-            Assert.Equal(Collection()[0].Find(p => p.N == "15").V, main.Ui.Run(() => main.Control<TextBox>("tbPresetOutRMS").Text));
+            Assert.Equal(Collection()[0].Find(p => p.N == "15").V, main.Text("tbPresetOutRMS"));
             main.Type("tbPresetTimer", "1:30");
             main.Call("btnChangePresetInTheList_Click", null, EventArgs.Empty);
             Assert.Single(Collection());
@@ -147,7 +147,7 @@ namespace SelveNo.Tests
 
             Assert.True(ended);
             Assert.Equal(new[] { "1", "3" }, starts.Select(text => text.Substring(text.Length - 1)));
-            Assert.Equal(strings.collectionStopped, main.Ui.Run(() => main.Control<Label>("lblLoader").Text));
+            Assert.Equal(strings.collectionStopped, main.Text("lblLoader"));
             Assert.True(main.Ui.Run(() => main.Control<Button>("btnChoosePreset").Enabled));
             Assert.Equal("0", main.Register("03"));
             Assert.Equal("300", main.Register("14"));

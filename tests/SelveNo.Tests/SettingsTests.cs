@@ -24,7 +24,7 @@ namespace SelveNo.Tests
         [Fact]
         public void SettingsPanel_ShowsTheRegistersAndWritesAValueTyped()
         {
-            Assert.Equal("00:10", On("tbTimer1", c => c.Text));
+            Assert.Equal("00:10", main.Text("tbTimer1"));
             main.Type("tbPhase", "45");
             Assert.Equal("45", main.Register("19"));
             main.Type("tbPhase", "0");
@@ -35,9 +35,9 @@ namespace SelveNo.Tests
         {
             foreach (var typed in new[] { new[] { "tbPhase", "999" }, new[] { "tbAMDepth", "abc" }, new[] { "tbTimer2", "25:00" } })
             {
-                string before = On(typed[0], c => c.Text);
+                string before = main.Text(typed[0]);
                 Assert.Equal(new List<string> { strings.wrongValue }, main.Answering(() => main.Type(typed[0], typed[1])));
-                Assert.Equal(before, On(typed[0], c => c.Text));
+                Assert.Equal(before, main.Text(typed[0]));
             }
             Assert.Equal("0", main.Register("19"));
             Assert.Equal("50", main.Register("27"));
@@ -49,7 +49,7 @@ namespace SelveNo.Tests
         {
             main.Type("tbTimer2", "1:30");
             Assert.Equal("90", main.Register("22"));
-            Assert.Equal("01:30", On("tbTimer2", c => c.Text));
+            Assert.Equal("01:30", main.Text("tbTimer2"));
             main.Type("tbOnInterval", "2");
             Assert.Equal("120", main.Register("25"));
             main.Type("tbTimer2", "20");
@@ -89,8 +89,8 @@ namespace SelveNo.Tests
             main.Type("tbTimer4", "2:05");
             main.Call("btnSetDefault_Click", null, EventArgs.Empty);
             Assert.Equal("500", main.Register("16"));
-            Assert.Equal("500", On("tbOutRMSMid", c => c.Text));
-            Assert.Equal("00:40", On("tbTimer4", c => c.Text));
+            Assert.Equal("500", main.Text("tbOutRMSMid"));
+            Assert.Equal("00:40", main.Text("tbTimer4"));
         }
 
         [Fact]
@@ -100,7 +100,7 @@ namespace SelveNo.Tests
             Assert.True(On("tpOverlay", c => c.Visible));
             main.Type("tbAdvRMSDuration1", "20");
             Assert.Equal("20", main.Register("88"));
-            Assert.Equal("50", On("lblAdvRMSDurationValue3", c => c.Text));
+            Assert.Equal("50", main.Text("lblAdvRMSDurationValue3"));
             main.Type("tbAdvRMSDuration1", "30");
             main.Call("tpOverlay_Click", null, EventArgs.Empty);
             Assert.False(On("tpOverlay", c => c.Visible));
@@ -121,7 +121,7 @@ namespace SelveNo.Tests
             Assert.Equal(new List<string> { strings.LoadingInEEPROMCompleted }, boxes);
             Assert.Equal("500", main.Register("16"));
             Assert.Equal("0", main.Register("10"));
-            Assert.Equal("500", On("tbOutRMSMid", c => c.Text));
+            Assert.Equal("500", main.Text("tbOutRMSMid"));
         }
 
         [Theory]
