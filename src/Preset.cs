@@ -88,6 +88,7 @@ namespace SelveNo
         double max = 0;
 
         bool isDecimal;
+        protected string enteredText;
 
         public PresetParameterTb(string Number, string Value, Control control, double Min = 0, double Max = 0, bool IsDecimal = false) : base(Number, Value, control)
         {
@@ -96,6 +97,7 @@ namespace SelveNo
                 control.Validating += new System.ComponentModel.CancelEventHandler(control_Validating);
                 control.TextChanged += new System.EventHandler(this.replaceCommaWithDot);
                 control.Leave += new System.EventHandler(this.control_Leave);
+                control.Enter += new System.EventHandler(this.control_Enter);
                 // Setting the text raises TextChanged, so commas in the stored value are replaced
                 // by dots.
                 control.Text = Value;
@@ -121,8 +123,8 @@ namespace SelveNo
             {
                 string toWrite = this.getCurrentWritableValue(((TextBox)sender).Text);
                 double lessCurrent = double.Parse(toWrite, CultureInfo.InvariantCulture);
-                // A valid entry updates the stored preset value; invalid ones show the stored
-                // value again and are reported.
+                // A valid entry updates the stored preset value; invalid ones put back the text the
+                // box showed when it was entered, and are reported.
                 if (lessCurrent >= this.min && lessCurrent <= this.max)
                 {
                     this.value = toWrite;
@@ -130,13 +132,13 @@ namespace SelveNo
                 }
                 else
                 {
-                    ((TextBox)sender).Text = value;
+                    ((TextBox)sender).Text = enteredText;
                     MessageBox.Show(strings.wrongValue);
                 }
             }
             catch
             {
-                ((TextBox)sender).Text = value;
+                ((TextBox)sender).Text = enteredText;
                 MessageBox.Show(strings.wrongValue);
             }
         }
@@ -154,6 +156,11 @@ namespace SelveNo
             else
                 toWrite = double.Parse(text, CultureInfo.InvariantCulture).ToString("0");
             return toWrite;
+        }
+
+        public virtual void control_Enter(object sender, EventArgs e)
+        {
+            enteredText = ((TextBox)sender).Text;
         }
 
         public virtual void control_Leave(object sender, EventArgs e)
@@ -230,7 +237,7 @@ namespace SelveNo
             {
                 if (fail)
                 {
-                    ((TextBox)sender).Text = getDisplayedValue();
+                    ((TextBox)sender).Text = enteredText;
                     MessageBox.Show(strings.wrongValue);
                 }
             }

@@ -105,6 +105,13 @@ namespace SelveNo.Tests
             Assert.Single(Collection());
             Assert.Equal("90", Collection()[0].Find(p => p.N == "21").V);
             Assert.Equal("01:30", main.Ui.Run(() => Grid().Rows[0].Cells[6].Value));
+
+            // The earlier openings' fields still listen to the same boxes.
+            main.Call("btnCreatePreset_Click", null, EventArgs.Empty);
+            Assert.Single(main.Answering(() => main.Type("tbPresetTimer", "25:00")));
+            Assert.Equal("00:10", main.Text("tbPresetTimer"));
+            main.Call("btnAddPresetToTheList_Click", null, EventArgs.Empty);
+            Assert.Equal("10", Collection()[1].Find(p => p.N == "21").V);
         }
 
         [Fact]
