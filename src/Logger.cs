@@ -36,6 +36,9 @@ namespace SelveNo
                 // errors are written.
                 logLevel = (LogLevel >= 0) && (LogLevel < 4) ? LogLevel : logLevel;
             }
+            if (parentKey != null)
+                parentKey.Close();
+            root.Close();
             logLevels.Add(0, "ERR");
             logLevels.Add(1, "WRN");
             logLevels.Add(2, "INF");

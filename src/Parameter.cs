@@ -446,7 +446,7 @@ namespace SelveNo
             {
                 // A trailing dot is dropped before Tab moves focus and triggers validation.
                 if (control.Text.Length > 0 && control.Text.Substring(control.Text.Length - 1, 1) == ".")
-                    control.Text = control.Text.Replace(".", "");
+                    control.Text = control.Text.TrimEnd('.');
                 SendKeys.Send("{TAB}");
                 if ((control.Text == value) && (isTbChanged == true))
                 {
@@ -462,7 +462,7 @@ namespace SelveNo
             if (control.Text != toDisplay)
             {
                 if (control.Text.Length > 0 && control.Text.Substring(control.Text.Length - 1, 1) == ".")
-                    control.Text = control.Text.Replace(".", "");
+                    control.Text = control.Text.TrimEnd('.');
                 control.ForeColor = Color.ForestGreen;
             }
         }

@@ -165,9 +165,9 @@ namespace SelveNo
 
         public virtual void control_Leave(object sender, EventArgs e)
         {
-            // A trailing dot removes every dot in the text, so "1.5." becomes "15".
+            // A trailing dot is dropped, so "1.5." becomes "1.5".
             if (((TextBox)sender).Text.Length > 0 && ((TextBox)sender).Text.Substring(((TextBox)sender).Text.Length - 1, 1) == ".")
-                ((TextBox)sender).Text = ((TextBox)sender).Text.Replace(".", "");
+                ((TextBox)sender).Text = ((TextBox)sender).Text.TrimEnd('.');
         }
     }
 

@@ -21,6 +21,8 @@ namespace SelveNo
         {
             RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\SelveNo");
             publicLang = key == null ? null : key.GetValue("DefaultLanguage") as string;
+            if (key != null)
+                key.Close();
             publicLang = string.IsNullOrEmpty(publicLang) ? "ru" : publicLang;
             Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo(publicLang);
             Logger = new Logger();

@@ -71,8 +71,7 @@ namespace SelveNo
                 {
                     if (SerialPort.BytesToRead > 0)
                     {
-                        try { serialPort_DataReceived(SerialPort, null); }
-                        catch (TimeoutException) { }
+                        serialPort_DataReceived(SerialPort, null);
                     }
                     else
                     {
@@ -92,6 +91,7 @@ namespace SelveNo
         {
             byte[] BtSendData = Helper.BuildCommand(request);
             isDataReceived = false;
+            bool isAnswered = true;
             string streamedContent = "";
 
             try
@@ -122,9 +122,9 @@ namespace SelveNo
                         // seconds.
                         Logger.Warning("Waiting right answer more then " + (retry * 1.5) + " seconds, skipping... Sent: " + request + "; Received: " + responses);
                         // After a timeout the request is sent again once, and the wait ends
-                        // without a reply. Send then returns with lastResponse still holding the
-                        // previous value.
+                        // without a reply: Send returns false.
                         isDataReceived = true;
+                        isAnswered = false;
                         try
                         {
                             streamedContent = this.SerialPort.ReadExisting();
@@ -158,7 +158,7 @@ namespace SelveNo
                     }
                 }
             }
-            return true;
+            return isAnswered;
 
         }
 
@@ -174,8 +174,7 @@ namespace SelveNo
 
         public string getValue(string commandNumber)
         {
-            // Send always returns true when it returns, so this method does not return null
-            // through this path.
+            // A request left unanswered gives null, not the previous request's value.
             if (Send(commandNumber))
             {
                 return lastResponse;
@@ -221,9 +220,11 @@ namespace SelveNo
             // the total.
             retry = 0;
             int cutCount = 2;
-            // Blocks until a carriage return arrives, or throws after the 2000 ms ReadTimeout. Any
-            // leftover bytes stay in the buffer for the next event.
-            responses = SerialPort.ReadTo("\r");
+            // Blocks until a carriage return arrives, or throws after the 2000 ms ReadTimeout; a
+            // frame left without one ends this read quietly. Any leftover bytes stay in the buffer
+            // for the next event.
+            try { responses = SerialPort.ReadTo("\r"); }
+            catch (TimeoutException) { return; }
             testResult = true;
             // The reply to the connection test only clears isTest. It is not parsed and does not
             // set isDataReceived.

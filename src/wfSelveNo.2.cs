@@ -400,9 +400,8 @@ namespace SelveNo
             {
                 btnStart.BackgroundImage = Properties.Resources.stop;
             }
-            // Convert.ToInt16 caps "6011" at 32767 seconds (about 9.1 hours); a larger estimate
-            // throws instead of being shown.
-            lblBioResCountedTime.Text = IsCalculating ? strings.counting : TimeSpan.FromSeconds(Convert.ToInt16(GetParamValue("6011"))).ToString();
+            // "6011" is the estimate in seconds; one past 32767 (about 9.1 hours) is shown too.
+            lblBioResCountedTime.Text = IsCalculating ? strings.counting : TimeSpan.FromSeconds(Convert.ToInt32(GetParamValue("6011"))).ToString();
 
             // Manage enabling/disabling tabs and panels
             pBioRes1.Enabled = pBioRes2.Enabled = pBioRes3.Enabled = !IsCalculating;

@@ -287,6 +287,9 @@ namespace SelveNo
                 Thread.Sleep(500);
                 cycleIterator++;
             }
+            // A stop asked for while this slept counts even when the stop has already ended the
+            // preset.
+            e.Cancel = worker.CancellationPending;
             e.Result = item;
         }
 
@@ -353,9 +356,10 @@ namespace SelveNo
         }
 
         /// <summary>
-        /// Reads status parameter "20". The first non-zero status sets isStarted, and the method
-        /// reports true only once status returns to 0 after that. A preset that has not started yet
-        /// therefore does not count as finished.
+        /// Reads status parameter "20". runCollection clears isStarted for each preset it launches;
+        /// the first non-zero status then sets it, and the method reports true only once status
+        /// returns to 0 after that. A preset that has not started yet therefore does not count as
+        /// finished.
         /// </summary>
         private bool toStartNew()
         {
@@ -602,6 +606,7 @@ namespace SelveNo
                 LaunchPreset(RunningCollection[ChosenPresets[index]]);
                 lblLoader.Text = scenarioStringAddon + strings.presetNumber + (ChosenPresets[index]+1).ToString();
                 Thread.Sleep(500);
+                isStarted = false;
                 presetObserver.RunWorkerAsync(index);
             }
             else
@@ -947,6 +952,8 @@ namespace SelveNo
             // editedPresetNumber is set only when an existing row was opened, and only then is
             // this button enabled.
             presetCollection[(int)editedPresetNumber] = presetEdited;
+            // A single preset's QR code is built again from the edited values.
+            pbQrCode.Image = null;
             updatePresetGrid();
             UpgradePresetLineParameters();
             pPresets.BringToFront();

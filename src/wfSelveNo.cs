@@ -421,7 +421,7 @@ namespace SelveNo
            
             Logger.Info("Started " + this.Text);
             // An empty PortName is treated as "no device". The error is logged and shown before
-            // Exit is requested.
+            // the program ends.
             if (SerialHandler.SerialPort.PortName != "")
             {
                 Logger.Info("Connected to " + SerialHandler.PortName);
@@ -431,6 +431,7 @@ namespace SelveNo
                 Logger.Error(" COM not connected");
                 MessageBox.Show(strings.errorCheckConnection);
                 Application.Exit();
+                Environment.Exit(0);
             }
 
 

@@ -121,9 +121,11 @@ namespace SelveNo
                 btnOK.Enabled = false;
                 btnQuit.Visible = true;
                 pbLoader.Image = Properties.Resources.loading;
-                // Throws if a test is still running, for example when a device event or the retry
-                // button calls Loader again before the previous run has completed.
-                backgroundWorker1.RunWorkerAsync(port);
+                // A test still running, for example when a device event calls Loader again before
+                // the previous run has completed, is left to finish; its result decides the next
+                // step.
+                if (!backgroundWorker1.IsBusy)
+                    backgroundWorker1.RunWorkerAsync(port);
                 res = true;
             }
             return res;

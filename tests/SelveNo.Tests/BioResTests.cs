@@ -58,6 +58,9 @@ namespace SelveNo.Tests
                 window.Call("timerRead_Tick", null, EventArgs.Empty);
                 // 6006 x ((6001 - 6000) / 6002 + 1) = 5 x (150 / 1.5 + 1) = 505 seconds
                 Assert.Equal(TimeSpan.FromSeconds(505).ToString(), window.Text("lblBioResCountedTime"));
+                window.Handler.setValue("6011", "40000");
+                window.Call("timerRead_Tick", null, EventArgs.Empty);
+                Assert.Equal(TimeSpan.FromSeconds(40000).ToString(), window.Text("lblBioResCountedTime"));
             }
         }
     }

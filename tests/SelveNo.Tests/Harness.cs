@@ -41,8 +41,14 @@ namespace SelveNo.Tests
         {
             if (process.HasExited)
                 return;
-            Process.Start("kill", "-TERM " + process.Id).WaitForExit();
+            Signal("TERM");
             process.WaitForExit(5000);
+        }
+
+        /// <summary>Sends the stand-in a signal: STOP keeps it from answering until CONT.</summary>
+        public void Signal(string name)
+        {
+            Process.Start("kill", "-" + name + " " + process.Id).WaitForExit();
         }
 
         private static string Script()

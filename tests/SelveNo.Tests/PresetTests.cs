@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -43,6 +46,15 @@ namespace SelveNo.Tests
             string file = Path.GetTempFileName();
             File.WriteAllText(file, Helper.Reverse(Helper.Base64Encode(text)));
             return file;
+        }
+
+        private static string Png(Image image)
+        {
+            using (var stream = new MemoryStream())
+            {
+                image.Save(stream, ImageFormat.Png);
+                return Convert.ToBase64String(stream.ToArray());
+            }
         }
 
         private void Open(string file, bool isFirst)
@@ -105,6 +117,8 @@ namespace SelveNo.Tests
             Assert.Single(Collection());
             Assert.Equal("90", Collection()[0].Find(p => p.N == "21").V);
             Assert.Equal("01:30", main.Ui.Run(() => Grid().Rows[0].Cells[6].Value));
+            Assert.Equal(main.Ui.Run(() => Png(Helper.createQRCode((string)Priv.Call(main.Form, "stringifyPreset", Collection()[0])))),
+                main.Ui.Run(() => Png(main.Control<PictureBox>("pbQrCode").Image)));
 
             // The earlier openings' fields still listen to the same boxes.
             main.Call("btnCreatePreset_Click", null, EventArgs.Empty);
@@ -137,9 +151,12 @@ namespace SelveNo.Tests
         [Fact]
         public void Run_StartsEachTickedPresetInTurnAndUnlocksAfterwards()
         {
-            Open(PresetFile(CurrentPreset("1"), CurrentPreset("2"), CurrentPreset("1")), true);
+            // The third preset's timer is 0: the generator takes its own (21), here one minute.
+            main.Write("21", "1");
+            Open(PresetFile(CurrentPreset("1"), CurrentPreset("2"), CurrentPreset("0")), true);
             main.Ui.Run(() => Grid().Rows[1].Cells[0].Value = false);
             var starts = new List<string>();
+            int ends = 0;
             string status = null;
 
             main.Call("btnRunCollection_Click", null, EventArgs.Empty);
@@ -148,16 +165,38 @@ namespace SelveNo.Tests
                 string now = main.Handler.getValue("03");
                 if (now == "5" && status != "5")
                     starts.Add(main.Control<Label>("lblLoader").Text);
+                // The generator's timer ran out while the run still waited on the preset.
+                if (now == "0" && status == "5" && Priv.Get<bool>(main.Form, "isPresetRunning"))
+                    ends++;
                 status = now;
                 return !Priv.Get<bool>(main.Form, "isPresetRunning");
             }, 60);
+            main.Write("21", "10");
 
             Assert.True(ended);
             Assert.Equal(new[] { "1", "3" }, starts.Select(text => text.Substring(text.Length - 1)));
+            Assert.Equal(2, ends);
             Assert.Equal(strings.collectionStopped, main.Text("lblLoader"));
             Assert.True(main.Ui.Run(() => main.Control<Button>("btnChoosePreset").Enabled));
             Assert.Equal("0", main.Register("03"));
             Assert.Equal("300", main.Register("14"));
+        }
+
+        [Fact]
+        public void RunObserver_AStopAskedForWhileItSleptCancelsTheRun()
+        {
+            // The stop has already ended the running preset: the generator's timer (20) reads 0.
+            var observer = new BackgroundWorker { WorkerSupportsCancellation = true };
+            observer.CancelAsync();
+            var work = new DoWorkEventArgs(0);
+            main.Ui.Run(() =>
+            {
+                Priv.Set(main.Form, "ChosenPresets", new List<int> { 0 });
+                Priv.Set(main.Form, "isStarted", true);
+                wfSelveNo.updateParameterValue("20", "0");
+                Priv.Call(main.Form, "presetObserver_DoWork", observer, work);
+            });
+            Assert.True(work.Cancel);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.IO;
 using SelveNo;
 using Xunit;
 
@@ -21,6 +22,21 @@ namespace SelveNo.Tests
             MainWindow main = MainWindow.Get();
             Assert.Equal("1.5", main.Register("6002"));
             Assert.Equal("12", main.Register("02"));
+        }
+
+        [Fact]
+        public void SerialHandler_ARequestLeftUnansweredGivesNoValue()
+        {
+            MainWindow.Get();
+            using (var generator = new Generator(Path.GetTempFileName()))
+            {
+                var handler = new SerialHandler(generator.Port);
+                Assert.Equal("12", handler.getValue("02"));
+                generator.Signal("STOP");
+                Assert.Null(handler.getValue("16"));
+                generator.Signal("CONT");
+                handler.SerialPort.Close();
+            }
         }
 
         [Fact]

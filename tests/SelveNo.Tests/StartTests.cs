@@ -44,6 +44,8 @@ namespace SelveNo.Tests
             using (var generator = new Generator(table))
                 WithSplash(table, (ui, splash) =>
                 {
+                    // A device event that looks again while the link test still runs.
+                    ui.Run(() => splash.Loader());
                     Assert.True(ui.PumpUntil(() => Priv.Get<Button>(splash, "btnOK").Visible, 5));
                     Assert.True(Shown(ui, splash, "btnOK"));
                     Assert.Equal(generator.Port, splash.SerialHandler.PortName);
