@@ -27,7 +27,7 @@ namespace SelveNo.Tests
         [Fact]
         public void SerialHandler_ARequestLeftUnansweredGivesNoValue()
         {
-            MainWindow.Get();
+            MainWindow.Get(); // sets the Program.Logger the handler writes to
             using (var generator = new Generator(Path.GetTempFileName()))
             {
                 var handler = new SerialHandler(generator.Port);
