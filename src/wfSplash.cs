@@ -337,6 +337,7 @@ namespace SelveNo
             }
             SchoolKey.SetValue(key, lang);
             SchoolKey.Close();
+            HomeKey.Close();
         }
 
         protected override void Dispose(bool disposing)
