@@ -14,7 +14,7 @@ namespace SelveNo
         string key = "LogLevel";
         int logLevel;
         Dictionary<int, string> logLevels = new Dictionary<int, string>();
-        static object SpinLock = new object();
+        static object writeLock = new object();
 
         public Logger(int LogLevel = 2 , string LogFilePath = "")
         {
@@ -57,7 +57,7 @@ namespace SelveNo
                 {
                     // The lock object is static, so every Logger instance shares it and appends
                     // never interleave within the process.
-                    lock (SpinLock)
+                    lock (writeLock)
                     {
                         // The file is opened in append mode for each line and closed again, so
                         // other processes can read it between writes.

@@ -26,7 +26,7 @@ namespace SelveNo
         private volatile bool isTest;
         private bool testResult;
         public bool isTested = false;
-        private static object SpinLock = new object();
+        private static object writeLock = new object();
 
         private System.Diagnostics.Stopwatch stopwatch;
         
@@ -97,7 +97,7 @@ namespace SelveNo
             try
             {
                 // The lock is static, so writes from every SerialHandler instance are serialized.
-                lock (SpinLock)
+                lock (writeLock)
                 {
                     SerialPort.Write(BtSendData, 0, BtSendData.Length);
                 }

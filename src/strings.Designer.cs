@@ -95,9 +95,9 @@ namespace SelveNo {
         /// <summary>
         ///   Looks up a localized string similar to Данный тип бегунка доступен с версии прошивки: .
         /// </summary>
-        internal static string bieResFirmwareShouldBeHigher {
+        internal static string bioResFirmwareShouldBeHigher {
             get {
-                return ResourceManager.GetString("bieResFirmwareShouldBeHigher", resourceCulture);
+                return ResourceManager.GetString("bioResFirmwareShouldBeHigher", resourceCulture);
             }
         }
         

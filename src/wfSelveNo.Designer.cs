@@ -873,7 +873,7 @@ namespace SelveNo
             this.btnSaveToFile.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.btnSaveToFile.Name = "btnSaveToFile";
             this.btnSaveToFile.UseVisualStyleBackColor = false;
-            this.btnSaveToFile.Click += new System.EventHandler(this.button1_Click_1);
+            this.btnSaveToFile.Click += new System.EventHandler(this.btnSaveToFile_Click);
             // 
             // lblGSComment
             // 
@@ -1586,7 +1586,7 @@ namespace SelveNo
             this.openPreset.FileName = "preset.lsp";
             resources.ApplyResources(this.openPreset, "openPreset");
             this.openPreset.InitialDirectory = "C:\\Users\\User\\Documents";
-            this.openPreset.FileOk += new System.ComponentModel.CancelEventHandler(this.openFileDialog1_FileOk);
+            this.openPreset.FileOk += new System.ComponentModel.CancelEventHandler(this.openPreset_FileOk);
             // 
             // presetObserver
             // 

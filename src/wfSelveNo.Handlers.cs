@@ -156,7 +156,7 @@ namespace SelveNo
         {
             if (wfSelveNo.IntCurrentFirmwareVersion < 11)
             {
-                System.Windows.Forms.MessageBox.Show(strings.bieResFirmwareShouldBeHigher);
+                System.Windows.Forms.MessageBox.Show(strings.bioResFirmwareShouldBeHigher);
                 return;
             }
             else

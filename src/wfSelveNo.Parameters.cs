@@ -16,71 +16,72 @@ namespace SelveNo
     public partial class wfSelveNo : Form
     {
         /// <summary>
-        /// Each entry ties a device parameter number and a command type to the control that shows
-        /// or edits it. Numbers must be unique, because every lookup uses List.Find by number and
-        /// dereferences the result directly, so a missing number throws a NullReferenceException.
+        /// Each entry ties a device parameter number and the firmware version it needs to the
+        /// control that shows or edits it. Numbers must be unique, because every lookup uses
+        /// List.Find by number and dereferences the result directly, so a missing number throws a
+        /// NullReferenceException.
         /// </summary>
         private void FillParameterList()
         {
-            string commandType = "03";
-            ParameterList.Add(new ParameterCd(SerialHandler, "03", commandType, lblStatus, status));
-            ParameterList.Add(new Parameter(SerialHandler, "06", commandType));
-            ParameterList.Add(new ParameterTb(SerialHandler, "07", commandType, lblStatusResFreq, 0, 0, true, lblBioResCurrentFrequency));
-            ParameterList.Add(new ParameterLb(SerialHandler, "02", commandType, lblFirmware, false, null, strings.firmwareVersion + "0", ""));
-            ParameterList.Add(new ParameterCd(SerialHandler, "09", commandType, lblStatusShape, waveForms, pbWaveShape, waveFormsPictos));
-            ParameterList.Add(new ParameterCbo(SerialHandler, "10", commandType, cbWaveForm, waveForms));
-            ParameterList.Add(new ParameterLb(SerialHandler, "11", commandType, lblStatusCoilQuality, false, 0, strings.coilCheck));
-            ParameterList.Add(new ParameterLb(SerialHandler, "13", commandType, lblStatusCoilCurrent, false, 10, "0"));
-            ParameterList.Add(new ParameterTbr(SerialHandler, "14", commandType, lblStatusCoilCurrentSet, tbrPower));
-            ParameterList.Add(new ParameterTb(SerialHandler, "15", commandType, tbOutRMSMin));
-            ParameterList.Add(new ParameterTb(SerialHandler, "16", commandType, tbOutRMSMid));
-            ParameterList.Add(new ParameterTb(SerialHandler, "17", commandType, tbOutRMSMax));
-            ParameterList.Add(new ParameterLb(SerialHandler, "18", commandType, lblStatusPhase));
-            ParameterList.Add(new ParameterTb(SerialHandler, "19", commandType, tbPhase, -180, 180));
-            ParameterList.Add(timer = new ParameterTimer(SerialHandler, "20", commandType, circularProgressBar1)); 
-            ParameterList.Add(new ParameterTbTime(SerialHandler, "21", commandType, tbTimer1));
-            ParameterList.Add(new ParameterTbTime(SerialHandler, "22", commandType, tbTimer2));
-            ParameterList.Add(new ParameterTbTime(SerialHandler, "23", commandType, tbTimer3));
-            // Timer 4 uses command type "011" while the other timers use "03"; this value is
-            // passed to the device as it stands.
+            string requiredVersion = "03";
+            ParameterList.Add(new ParameterCd(SerialHandler, "03", requiredVersion, lblStatus, status));
+            ParameterList.Add(new Parameter(SerialHandler, "06", requiredVersion));
+            ParameterList.Add(new ParameterTb(SerialHandler, "07", requiredVersion, lblStatusResFreq, 0, 0, true, lblBioResCurrentFrequency));
+            ParameterList.Add(new ParameterLb(SerialHandler, "02", requiredVersion, lblFirmware, false, null, strings.firmwareVersion + "0", ""));
+            ParameterList.Add(new ParameterCd(SerialHandler, "09", requiredVersion, lblStatusShape, waveForms, pbWaveShape, waveFormsPictos));
+            ParameterList.Add(new ParameterCbo(SerialHandler, "10", requiredVersion, cbWaveForm, waveForms));
+            ParameterList.Add(new ParameterLb(SerialHandler, "11", requiredVersion, lblStatusCoilQuality, false, 0, strings.coilCheck));
+            ParameterList.Add(new ParameterLb(SerialHandler, "13", requiredVersion, lblStatusCoilCurrent, false, 10, "0"));
+            ParameterList.Add(new ParameterTbr(SerialHandler, "14", requiredVersion, lblStatusCoilCurrentSet, tbrPower));
+            ParameterList.Add(new ParameterTb(SerialHandler, "15", requiredVersion, tbOutRMSMin));
+            ParameterList.Add(new ParameterTb(SerialHandler, "16", requiredVersion, tbOutRMSMid));
+            ParameterList.Add(new ParameterTb(SerialHandler, "17", requiredVersion, tbOutRMSMax));
+            ParameterList.Add(new ParameterLb(SerialHandler, "18", requiredVersion, lblStatusPhase));
+            ParameterList.Add(new ParameterTb(SerialHandler, "19", requiredVersion, tbPhase, -180, 180));
+            ParameterList.Add(timer = new ParameterTimer(SerialHandler, "20", requiredVersion, circularProgressBar1)); 
+            ParameterList.Add(new ParameterTbTime(SerialHandler, "21", requiredVersion, tbTimer1));
+            ParameterList.Add(new ParameterTbTime(SerialHandler, "22", requiredVersion, tbTimer2));
+            ParameterList.Add(new ParameterTbTime(SerialHandler, "23", requiredVersion, tbTimer3));
+            // Timer 4 needs firmware "011" while the other timers need "03"; the version is
+            // compared as a number, so "011" means 11.
             ParameterList.Add(new ParameterTbTime(SerialHandler, "36", "011", tbTimer4));
-            ParameterList.Add(new ParameterTbTime(SerialHandler, "24", commandType, lblStatusOnTimer, true));
-            ParameterList.Add(new ParameterTbTime(SerialHandler, "25", commandType, tbOnInterval, true, lblStatusOnTimerSet));
-            ParameterList.Add(new ParameterCb(SerialHandler, "26", commandType, cboModulation));
-            ParameterList.Add(new ParameterTb(SerialHandler, "27", commandType, tbAMDepth, 0, 100, false));
-            ParameterList.Add(new ParameterTb(SerialHandler, "28", commandType, tbAMFrequency, 0.1, 1000, true));
-            ParameterList.Add(new ParameterCbo(SerialHandler, "29", commandType, cbAMShape, waveFormsAMFM));
-            ParameterList.Add(new ParameterTb(SerialHandler, "30", commandType, tbAMPWM, 0, 100, false));
-            ParameterList.Add(new ParameterTb(SerialHandler, "31", commandType, tbFMDeviation, 0, 1000, true));
-            ParameterList.Add(new ParameterTb(SerialHandler, "32", commandType, tbFMFrequency, 0.1, 1000, true));
-            ParameterList.Add(new ParameterCbo(SerialHandler, "33", commandType, cbFMShape, waveFormsAMFM));
-            ParameterList.Add(new ParameterTb(SerialHandler, "34", commandType, tbFMDepth, 1, 100, false));
-            ParameterList.Add(new ParameterCbo(SerialHandler, "35", commandType, cbMode, modes));
-            ParameterList.Add(new ParameterTb(SerialHandler, "37", commandType, tbAdjustmentInterval));
-            ParameterList.Add(new ParameterCb(SerialHandler, "38", commandType, cboBeep));
-            ParameterList.Add(new ParameterLb(SerialHandler, "39", commandType, lblStatusVolt, true));
-            ParameterList.Add(new ParameterLb(SerialHandler, "40", commandType, lblStatusRMS, true));
-            ParameterList.Add(new ParameterLb(SerialHandler, "41", commandType, lblStatusVoltageOut, false, null, "(", "%)"));
-            ParameterList.Add(new ParameterCb(SerialHandler, "45", commandType, cboOffOnError)); //settingsOffOnError
+            ParameterList.Add(new ParameterTbTime(SerialHandler, "24", requiredVersion, lblStatusOnTimer, true));
+            ParameterList.Add(new ParameterTbTime(SerialHandler, "25", requiredVersion, tbOnInterval, true, lblStatusOnTimerSet));
+            ParameterList.Add(new ParameterCb(SerialHandler, "26", requiredVersion, cboModulation));
+            ParameterList.Add(new ParameterTb(SerialHandler, "27", requiredVersion, tbAMDepth, 0, 100, false));
+            ParameterList.Add(new ParameterTb(SerialHandler, "28", requiredVersion, tbAMFrequency, 0.1, 1000, true));
+            ParameterList.Add(new ParameterCbo(SerialHandler, "29", requiredVersion, cbAMShape, waveFormsAMFM));
+            ParameterList.Add(new ParameterTb(SerialHandler, "30", requiredVersion, tbAMPWM, 0, 100, false));
+            ParameterList.Add(new ParameterTb(SerialHandler, "31", requiredVersion, tbFMDeviation, 0, 1000, true));
+            ParameterList.Add(new ParameterTb(SerialHandler, "32", requiredVersion, tbFMFrequency, 0.1, 1000, true));
+            ParameterList.Add(new ParameterCbo(SerialHandler, "33", requiredVersion, cbFMShape, waveFormsAMFM));
+            ParameterList.Add(new ParameterTb(SerialHandler, "34", requiredVersion, tbFMDepth, 1, 100, false));
+            ParameterList.Add(new ParameterCbo(SerialHandler, "35", requiredVersion, cbMode, modes));
+            ParameterList.Add(new ParameterTb(SerialHandler, "37", requiredVersion, tbAdjustmentInterval));
+            ParameterList.Add(new ParameterCb(SerialHandler, "38", requiredVersion, cboBeep));
+            ParameterList.Add(new ParameterLb(SerialHandler, "39", requiredVersion, lblStatusVolt, true));
+            ParameterList.Add(new ParameterLb(SerialHandler, "40", requiredVersion, lblStatusRMS, true));
+            ParameterList.Add(new ParameterLb(SerialHandler, "41", requiredVersion, lblStatusVoltageOut, false, null, "(", "%)"));
+            ParameterList.Add(new ParameterCb(SerialHandler, "45", requiredVersion, cboOffOnError)); //settingsOffOnError
             // Min (0..999) and max (1..1000) ranges are offset by one so that a valid minimum can
             // always sit below a valid maximum.
-            ParameterList.Add(new ParameterTb(SerialHandler, "46", commandType, tbRSearchMin, 0, 999, false));
-            ParameterList.Add(new ParameterTb(SerialHandler, "47", commandType, tbRSearchMax, 1, 1000, false));
+            ParameterList.Add(new ParameterTb(SerialHandler, "46", requiredVersion, tbRSearchMin, 0, 999, false));
+            ParameterList.Add(new ParameterTb(SerialHandler, "47", requiredVersion, tbRSearchMax, 1, 1000, false));
             ParameterList.Add(new ParameterLb(SerialHandler, "53", "08", lblStatusStepModeValue));
             ParameterList.Add(new ParameterTbTime(SerialHandler, "55", "08", tbAdvRMSDurationInSec, true));
             ParameterList.Add(new ParameterCb(SerialHandler, "56", "08", cboAdvRMSActivate));
             ParameterList.Add(new ParameterCb(SerialHandler, "58", "05", cboBeepCurrent));
             ParameterList.Add(new ParameterCb(SerialHandler, "61", "09", cboFibonacci));
             ParameterList.Add(new Parameter(SerialHandler, "62", "09"));
-            ParameterList.Add(new Parameter(SerialHandler, "66", commandType)); //Modaulation statusModulation;
-            ParameterList.Add(new Parameter(SerialHandler, "67", commandType)); //string statusModulationAMDepth;
-            ParameterList.Add(new Parameter(SerialHandler, "68", commandType)); //string statusModulationAMFrequency;
-            ParameterList.Add(new Parameter(SerialHandler, "71", commandType)); //string statusModulationFMDeviation;
-            ParameterList.Add(new Parameter(SerialHandler, "72", commandType)); //        statusModulationFMFrequency;
-            ParameterList.Add(new ParameterCd(SerialHandler, "75", commandType, lblStatusMode, modes));
-            ParameterList.Add(new ParameterTb(SerialHandler, "76", commandType, tbGeneratorFrequency, 0, 1000, true, lblStatusResFreqSet));
-            ParameterList.Add(new ParameterCb(SerialHandler, "78", commandType, cboStabilisation));
-            ParameterList.Add(new ParameterCb(SerialHandler, "80", commandType, cboIncub));
+            ParameterList.Add(new Parameter(SerialHandler, "66", requiredVersion)); //Modaulation statusModulation;
+            ParameterList.Add(new Parameter(SerialHandler, "67", requiredVersion)); //string statusModulationAMDepth;
+            ParameterList.Add(new Parameter(SerialHandler, "68", requiredVersion)); //string statusModulationAMFrequency;
+            ParameterList.Add(new Parameter(SerialHandler, "71", requiredVersion)); //string statusModulationFMDeviation;
+            ParameterList.Add(new Parameter(SerialHandler, "72", requiredVersion)); //        statusModulationFMFrequency;
+            ParameterList.Add(new ParameterCd(SerialHandler, "75", requiredVersion, lblStatusMode, modes));
+            ParameterList.Add(new ParameterTb(SerialHandler, "76", requiredVersion, tbGeneratorFrequency, 0, 1000, true, lblStatusResFreqSet));
+            ParameterList.Add(new ParameterCb(SerialHandler, "78", requiredVersion, cboStabilisation));
+            ParameterList.Add(new ParameterCb(SerialHandler, "80", requiredVersion, cboIncub));
 
             ParameterList.Add(new ParameterTb(SerialHandler, "85", "08", tbAdvRMSCurrent1));
             ParameterList.Add(new ParameterTb(SerialHandler, "86", "08", tbAdvRMSCurrent2));
@@ -348,9 +349,9 @@ namespace SelveNo
             }
 
 
-            foreach (string Numer in frequentUpdate)
+            foreach (string Num in frequentUpdate)
             {
-                ParameterList.Find(i => i.Number == Numer).Read();
+                ParameterList.Find(i => i.Number == Num).Read();
             }
 
             // Decodes status parameter "03" into the timer's status code and two out fields:
@@ -415,8 +416,8 @@ namespace SelveNo
         {
             // Caches the current "6011" value in a static field before the device recalculates it,
             // so the earlier estimate stays available afterwards.
-            BioResEstimatedBefreUpdate = ParameterList.Find(i => i.Number == "6011").Value;
-            Logger.Debug("Value before recalculation " + BioResEstimatedBefreUpdate);
+            BioResEstimatedBeforeUpdate = ParameterList.Find(i => i.Number == "6011").Value;
+            Logger.Debug("Value before recalculation " + BioResEstimatedBeforeUpdate);
         }
 
         #region Buttons
@@ -670,7 +671,7 @@ namespace SelveNo
 
         #region Presets
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void btnSaveToFile_Click(object sender, EventArgs e)
         {
             savePresetToFile(createPresetList());
         }

@@ -67,7 +67,7 @@ namespace SelveNo
             return result;
         }
 
-        private void openFileDialog1_FileOk(object sender, CancelEventArgs e)
+        private void openPreset_FileOk(object sender, CancelEventArgs e)
         {
             btnAddPresetToList.Enabled = true;
         }
@@ -308,15 +308,15 @@ namespace SelveNo
             {
                 lblLoader.Text = ChosenPresets.Count > 1 ? strings.collectionStopped : strings.presetStopped;
                 loadDefaults();
-                lockElements(true);
+                enableElements(true);
             }            
         }
 
         /// <summary>
-        /// If true - unlock, if false = lock. Also name is backwards, for now
+        /// If true - unlock, if false = lock.
         /// </summary>
         /// <param name="enabled"></param>
-        private void lockElements(bool enabled)
+        private void enableElements(bool enabled)
         {
             isPresetRunning = !enabled;
             dgvPresetList.Columns[0].ReadOnly = !enabled;
@@ -438,14 +438,14 @@ namespace SelveNo
         /// </summary>
         private string stringifyPreset(List<Preset> presetList)
         {
-            string proceccedPreset = "";
+            string processedPreset = "";
             foreach (Preset preset in presetList)
             {
-                proceccedPreset += preset.N;
-                proceccedPreset += preset.V;
-                proceccedPreset += ':';
+                processedPreset += preset.N;
+                processedPreset += preset.V;
+                processedPreset += ':';
             }
-            return proceccedPreset;
+            return processedPreset;
         }
 
         private void cbPowerMax_CheckedChanged(object sender, EventArgs e)
@@ -613,7 +613,7 @@ namespace SelveNo
             {
                 lblLoader.Text = ChosenPresets.Count > 1 ? strings.collectionStopped : strings.presetStopped;
                 loadDefaults();
-                lockElements(true);
+                enableElements(true);
             }
         }
 
@@ -728,7 +728,7 @@ namespace SelveNo
             {
                 RunningCollection = presetCollection;
                 ChosenPresets = getChosenPresets(startFrom);
-                lockElements(false);
+                enableElements(false);
                 runCollection();
             }
             else

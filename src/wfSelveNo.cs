@@ -107,7 +107,7 @@ namespace SelveNo
         private List<List<Preset>> presetCollection = new List<List<Preset>>();
         private List<PresetParameter> presetParameters = new List<PresetParameter>();
         public static bool isBioResToRecalculate;
-        private static string BioResEstimatedBefreUpdate;
+        private static string BioResEstimatedBeforeUpdate;
 
         #endregion
 

@@ -26,7 +26,7 @@ namespace SelveNo
         private Boolean MyUSBDeviceConnected;
 
         private string COMport;
-        private Dictionary<string, int> landDict = new Dictionary<string, int>();
+        private Dictionary<string, int> langDict = new Dictionary<string, int>();
         private ResourceManager resourceManager = new ResourceManager("Resources.Strings",
                                                                        System.Reflection.Assembly.GetExecutingAssembly());
 
@@ -214,7 +214,7 @@ namespace SelveNo
             Loader();
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void pbLS_Click(object sender, EventArgs e)
         {
 
         }
@@ -252,9 +252,9 @@ namespace SelveNo
 
         private void wfSplash_Load(object sender, EventArgs e)
         {
-            landDict.Add("ru", 0);
-            landDict.Add("en", 1);
-            landDict.Add("de", 2);
+            langDict.Add("ru", 0);
+            langDict.Add("en", 1);
+            langDict.Add("de", 2);
 
             cboLang.Items.Add("Русский");
             cboLang.Items.Add("English");
@@ -262,7 +262,7 @@ namespace SelveNo
 
             // Program.publicLang must be "ru", "en" or "de", or the lookup throws. The indexes 0
             // to 2 must match the order in which the items are added above.
-            cboLang.SelectedIndex = landDict[Program.publicLang];
+            cboLang.SelectedIndex = langDict[Program.publicLang];
             isLangCboTriggerable = true;
         }
 
@@ -329,15 +329,15 @@ namespace SelveNo
         /// </summary>
         private void WriteInRegistry(string key, string lang)
         {
-            var HomeKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software", true);
-            var SchoolKey = HomeKey.OpenSubKey("SelveNo", true);
-            if (SchoolKey == null)
+            var softwareKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software", true);
+            var selveNoKey = softwareKey.OpenSubKey("SelveNo", true);
+            if (selveNoKey == null)
             {
-                SchoolKey = HomeKey.CreateSubKey("SelveNo");
+                selveNoKey = softwareKey.CreateSubKey("SelveNo");
             }
-            SchoolKey.SetValue(key, lang);
-            SchoolKey.Close();
-            HomeKey.Close();
+            selveNoKey.SetValue(key, lang);
+            selveNoKey.Close();
+            softwareKey.Close();
         }
 
         protected override void Dispose(bool disposing)
@@ -426,7 +426,7 @@ namespace SelveNo
             this.pbLS.Image = global::SelveNo.Properties.Resources.logo;
             this.pbLS.Name = "pbLS";
             this.pbLS.TabStop = false;
-            this.pbLS.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.pbLS.Click += new System.EventHandler(this.pbLS_Click);
             // 
             // lblLang
             // 

@@ -35,7 +35,7 @@ namespace SelveNo.Tests
             using (var window = new OtherWindow("--firmware", "10"))
             {
                 var boxes = main.Answering(() => window.Call("btnBioRes_Click", null, EventArgs.Empty));
-                Assert.Equal(new List<string> { strings.bieResFirmwareShouldBeHigher }, boxes);
+                Assert.Equal(new List<string> { strings.bioResFirmwareShouldBeHigher }, boxes);
                 Assert.Equal("-", window.Text("tbBioResFreqStart"));
             }
         }
