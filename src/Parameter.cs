@@ -642,7 +642,7 @@ namespace SelveNo
             // Progress is the elapsed share; 300 of 1200 seconds left shows 75. At zero, status 0
             // shows full, others empty.
             if (timerInt != 0)
-                ((CircularProgressBar.CircularProgressBar)control).Value = 100 - Convert.ToInt16(((decimal)timerInt / (decimal)timerTotal) * 100);
+                ((CircularProgressBar.CircularProgressBar)control).Value = 100 - Convert.ToInt16(((decimal)timerInt / timerTotal) * 100);
             else if (this.statusCode == 0)
                 ((CircularProgressBar.CircularProgressBar)control).Value = 100;
             else

@@ -104,7 +104,7 @@ namespace SelveNo
             }
             catch (Exception e)
             {
-                Logger.Error(" Exception: " + (e == null ? null : e.ToString()) + " Sent: " + request + "; Received: " + responses);
+                Logger.Error(" Exception: " + e.ToString() + " Sent: " + request + "; Received: " + responses);
                 if (!SerialPort.IsOpen) { restartApplication(); }
                
             }
@@ -136,7 +136,7 @@ namespace SelveNo
                             {
                                 Logger.Debug(" Stream and buffer content: " + streamedContent);
                             }
-                            Logger.Error(" Exception: " + (e == null ? null : e.ToString()) + ". Could not sent new request. Sent: " + request + "; Received: " + responses);
+                            Logger.Error(" Exception: " + e.ToString() + ". Could not sent new request. Sent: " + request + "; Received: " + responses);
                         }
 
                     }

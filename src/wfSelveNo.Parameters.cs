@@ -8,7 +8,6 @@ using System.IO;
 using USBClassLibrary;
 using System.Globalization;
 using System.Threading;
-using System.Security.Cryptography;
 
 
 namespace SelveNo

@@ -342,7 +342,7 @@ namespace SelveNo
                 {
                     // EditedFormattedValue is used so that a tick the user has not yet committed
                     // still counts.
-                    if (Convert.ToBoolean(((DataGridViewCheckBoxCell)row.Cells[0]).EditedFormattedValue))
+                    if (Convert.ToBoolean(row.Cells[0].EditedFormattedValue))
                     {
                         result.Add(Convert.ToInt32(row.Cells[3].Value) - 1);
                     }
@@ -350,7 +350,7 @@ namespace SelveNo
             }
             else
             {
-                result.Add(startFrom ?? -10);
+                result.Add(startFrom.Value);
             }
             return result;
         }
@@ -471,7 +471,6 @@ namespace SelveNo
         {
             DataGridView dgv = (DataGridView)sender;
             int row = e.RowIndex;
-            int col = e.ColumnIndex;
 
             // While a run is in progress the list cannot be edited. A negative row index means a
             // header click, and the colUp and colDown headers move the selected row.

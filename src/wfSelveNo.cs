@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using USBClassLibrary;
 using QRCoder;
-using System.Net.NetworkInformation;
 
 namespace SelveNo
 {
@@ -604,9 +603,9 @@ namespace SelveNo
 
 			// The list index must match the waveForms keys 0..2, so add the pictures in the same
 			// order as sine, meander and triangle. The AM/FM shapes 3 and 4 have no picture.
-			waveFormsPictos.Add((Image)SelveNo.Properties.Resources.sinus_small);
-            waveFormsPictos.Add((Image)SelveNo.Properties.Resources.meandr_small);
-            waveFormsPictos.Add((Image)SelveNo.Properties.Resources.triangle_small);
+			waveFormsPictos.Add(SelveNo.Properties.Resources.sinus_small);
+            waveFormsPictos.Add(SelveNo.Properties.Resources.meandr_small);
+            waveFormsPictos.Add(SelveNo.Properties.Resources.triangle_small);
 
         }
 
